@@ -2034,9 +2034,7 @@ namespace fptnmodflt_
             }
             catch (Exception coreEx)
             {
-                // This PreProcess2 hook records its failures under the PreProcess1 name and code
-                // ILBO0011, not ILBO0012.
-                FillMessageObject("fptnmodfltadl2 : PreProcess1()", "ILBO0011", coreEx.Message);
+                FillMessageObject("fptnmodfltadl2 : PreProcess2()", "ILBO0012", coreEx.Message);
                 throw new Exception(coreEx.Message, coreEx);
             }
         }
@@ -2050,9 +2048,7 @@ namespace fptnmodflt_
             }
             catch (Exception coreEx)
             {
-                // Failures are recorded under the PreProcess1 name and ILBO0011, as in the
-                // Dictionary overload.
-                FillMessageObject("fptnmodfltadl2 : PreProcess1()", "ILBO0011", coreEx.Message);
+                FillMessageObject("fptnmodfltadl2 : PreProcess2()", "ILBO0012", coreEx.Message);
                 throw new Exception(coreEx.Message, coreEx);
             }
         }
@@ -2172,9 +2168,7 @@ namespace fptnmodflt_
             }
             catch (Exception coreEx)
             {
-                // This PreProcess3 hook records its failures under the PreProcess1 name and code
-                // ILBO0011, not ILBO0013.
-                FillMessageObject("fptnmodfltadl2 : PreProcess1()", "ILBO0011", coreEx.Message);
+                FillMessageObject("fptnmodfltadl2 : PreProcess3()", "ILBO0013", coreEx.Message);
                 throw new Exception(coreEx.Message, coreEx);
             }
         }
@@ -2188,9 +2182,7 @@ namespace fptnmodflt_
             }
             catch (Exception coreEx)
             {
-                // Failures are recorded under the PreProcess1 name and ILBO0011, as in the
-                // Dictionary overload.
-                FillMessageObject("fptnmodfltadl2 : PreProcess1()", "ILBO0011", coreEx.Message);
+                FillMessageObject("fptnmodfltadl2 : PreProcess3()", "ILBO0013", coreEx.Message);
                 throw new Exception(coreEx.Message, coreEx);
             }
         }
