@@ -1434,7 +1434,7 @@ namespace fptnmodflt_
                 // Unlike the interface methods above, this hook reports a failure by returning
                 // false after recording the message, instead of rethrowing. Callers must check the
                 // result.
-                return false; ;
+                return false;
             }
         }
 
@@ -1454,7 +1454,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // A failure here is returned as false, the same as in the Dictionary overload.
-                return false; ;
+                return false;
             }
         }
 
@@ -1488,7 +1488,7 @@ namespace fptnmodflt_
                                    coreEx.Message);
                 // A failure is returned as false instead of being thrown, so the caller decides
                 // whether the task goes on.
-                return false; ;
+                return false;
             }
         }
 
@@ -1509,7 +1509,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // A failure here is returned as false instead of being thrown.
-                return false; ;
+                return false;
             }
         }
 
@@ -1542,7 +1542,7 @@ namespace fptnmodflt_
                                    coreEx.Message);
                 // Returning false here is the only failure signal from this hook before the
                 // service runs.
-                return false; ;
+                return false;
             }
         }
 
@@ -1563,7 +1563,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // A failure is returned as false instead of being thrown.
-                return false; ;
+                return false;
             }
         }
 
@@ -1596,7 +1596,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // A failure is returned as false, whatever bServiceResult held.
-                return false; ;
+                return false;
             }
         }
 
@@ -1618,7 +1618,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // A failure is returned as false instead of being thrown.
-                return false; ;
+                return false;
             }
         }
 
@@ -1651,7 +1651,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // A failure is returned as false instead of being thrown.
-                return false; ;
+                return false;
             }
         }
 
@@ -1673,7 +1673,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // A failure is returned as false instead of being thrown.
-                return false; ;
+                return false;
             }
         }
 
@@ -1705,7 +1705,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // Even the error hook reports its own failure as false rather than throwing.
-                return false; ;
+                return false;
             }
         }
 
@@ -1725,7 +1725,7 @@ namespace fptnmodflt_
                                    sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009",
                                    coreEx.Message);
                 // Even the error hook reports its own failure as false rather than throwing.
-                return false; ;
+                return false;
             }
         }
 
